@@ -10,8 +10,13 @@ namespace TestServicios.Tests {
         const string Mac = "00-1A-2B-3C-4D-5E", Fecha = "2026-12-13T10:00:00";
         static readonly string Carpeta = AppDomain.CurrentDomain.BaseDirectory;
 
-        static string Llamar(string direccion, Func<POSSoap, string> operacion) {
-            ServiceHost host = POSService.POSService.Abrir(direccion, Path.Combine(Carpeta, "cuentas.txt"));
+        static ServiceHost Abrir(string direccion) {
+            return POSService.POSService.Abrir(direccion, Path.Combine(Carpeta, "cuentas.txt"));
+        }
+
+        static string Llamar(Func<POSSoap, string> operacion) {
+            const string direccion = "http://localhost:8734/POSService.asmx";
+            ServiceHost host = Abrir(direccion);
             try {
                 POSSoapClient client = new POSSoapClient(new BasicHttpBinding(), new EndpointAddress(direccion));
                 string respuesta = operacion(client);
@@ -21,10 +26,6 @@ namespace TestServicios.Tests {
             finally {
                 host.Close();
             }
-        }
-
-        static string Llamar(Func<POSSoap, string> operacion) {
-            return Llamar("http://localhost:8734/POSService.asmx", operacion);
         }
 
         [Fact]
@@ -64,27 +65,33 @@ namespace TestServicios.Tests {
             Assert.Equal("00|260.00|40.00", Llamar(c => c.RetiroEfectivo("0200", "4001", "USD", "9001", "USD", "1", "1", "USD", "40", "F", Mac, Fecha, "0", "R4")));
         }
 
-        static Process Programa(string argumentos) {
+        static string Programa(string argumentos, out int salida) {
             ProcessStartInfo inicio = new ProcessStartInfo("mono", "\"" + Path.Combine(Carpeta, "TestServicios.exe") + "\" " + argumentos);
             inicio.UseShellExecute = false;
             inicio.RedirectStandardOutput = true;
             Process proceso = Process.Start(inicio);
+            string escrito = proceso.StandardOutput.ReadToEnd();
             proceso.WaitForExit();
-            return proceso;
+            salida = proceso.ExitCode;
+            return escrito;
         }
 
         [Fact]
         public void ProgramaLlamaLaOperacionDeAppConfigOListaLasOperaciones() {
-            Process proceso = null;
-            Llamar("http://localhost:8733/POSService.asmx", c => {
-                proceso = Programa("LifeSignal 0800 F " + Mac + " " + Fecha);
-                return null;
-            });
-            Assert.Equal("00|0800", proceso.StandardOutput.ReadToEnd().Trim());
-            Assert.Equal(0, proceso.ExitCode);
-            proceso = Programa("Desconocida");
-            Assert.Contains("LifeSignal codigoMensaje personeriaJuridica macAddress fechaHora", proceso.StandardOutput.ReadToEnd());
-            Assert.Equal(1, proceso.ExitCode);
+            int salida;
+            string escrito;
+            ServiceHost host = Abrir("http://localhost:8733/POSService.asmx");
+            try {
+                escrito = Programa("LifeSignal 0800 F " + Mac + " " + Fecha, out salida);
+            }
+            finally {
+                host.Close();
+            }
+            Assert.Equal("00|0800", escrito.Trim());
+            Assert.Equal(0, salida);
+            escrito = Programa("Desconocida", out salida);
+            Assert.Contains("LifeSignal codigoMensaje personeriaJuridica macAddress fechaHora", escrito);
+            Assert.Equal(1, salida);
         }
     }
 }
